@@ -14,17 +14,23 @@ namespace IXDALOR.Dashboard.ConfigUtility.FirstConfig
         [STAThread]
         static void Main(string[] args)
         {
-            // Only a first argument of exactly "/u" shows the warning; any other argument, or
-            // none, ends the run with no action and no dialog.
+            // A first argument of exactly "/u" uninstalls and then shows the warning; any other
+            // argument, or none, configures the application, with no dialog.
             if ((args != null) && (args.Length > 0) &&
                 (args[0] == "/u"))
             {
+                ConfigureApplication(true);
+
                 // DefaultDesktopOnly puts the dialog on the active desktop, so it can appear while
                 // an installer runs the helper without an owner window.
                 MessageBox.Show("De haber sido instalados, el acceso directo en la barra de tareas y " +
                     "el certificado raíz podrían tener que ser eliminados manualmente.", "Atención", 
                     MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, 
                     MessageBoxOptions.DefaultDesktopOnly);
+            }
+            else
+            {
+                ConfigureApplication(false);
             }
         }
 
