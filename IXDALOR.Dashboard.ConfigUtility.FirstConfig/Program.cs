@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Security.Cryptography.X509Certificates;
 using System.IO;
 using IXDALOR.Dashboard.ConfigUtility.BusinessLogic;
 
@@ -40,8 +39,6 @@ namespace IXDALOR.Dashboard.ConfigUtility.FirstConfig
             string launcherExecutablePath = Path.Combine(
                 Path.GetDirectoryName(Application.ExecutablePath),
                 "IXDALOR.Dashboard.ConfigUtility.Launcher.exe");
-
-            string amsCertificateFileName = string.Empty;
 
             if (isUninstall)
             {
